@@ -23,13 +23,13 @@ public class movementsc : MonoBehaviour
             // (1,0) moves 6 units each second.
             rb.position = rb.position + 6f * MovementDirection * Time.deltaTime;
 
-    if (MovementDirection.y >= 0.5 || MovementDirection.y <= 0.5)
+    if (MovementDirection.y >= 0.5 || MovementDirection.y <= -0.5)
     {
       animator.SetFloat("move Y", MovementDirection.y);
     
     
     }
-if (MovementDirection.x >= 0.5 || MovementDirection.x <= 0.5)
+if (MovementDirection.x >= 0.5 || MovementDirection.x <= -0.5)
     {
       animator.SetFloat("move X", MovementDirection.x);   
     }
